@@ -1,6 +1,43 @@
 namespace BGLoadingData {
 
   /// <summary>
+  /// Contract for the data part of BGLoadingDataResponse (tag 3). It and the map, animals and crops
+  /// parts (tags 4 to 6) map no members: a peer's fields under them arrive as a non-null part that
+  /// keeps them in extensionObject and writes them back out unchanged.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"BGLoadingDataUser")]
+  public class BGLoadingDataUser : global::ProtoBuf.IExtensible {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"BGLoadingDataMap")]
+  public class BGLoadingDataMap : global::ProtoBuf.IExtensible {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"BGLoadingDataAnimals")]
+  public class BGLoadingDataAnimals : global::ProtoBuf.IExtensible {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"BGLoadingDataCrops")]
+  public class BGLoadingDataCrops : global::ProtoBuf.IExtensible {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
+  /// <summary>
   /// Contract for the products part of BGLoadingDataResponse (tag 7). Serializable only concerns
   /// .NET runtime serialization and has no effect on the protobuf bytes.
   /// </summary>
