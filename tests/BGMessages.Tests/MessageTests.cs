@@ -1,3 +1,4 @@
+using System;
 using BGLoadingData;
 using BGMagazine;
 using BGMarket;
@@ -31,12 +32,13 @@ namespace BGMessages.Tests {
 
     [Fact]
     public void RpcPayloadCarriesARequestOrAResponse_AndTheUnsetMemberReadsNull() {
-      var request = new BGWirePayload { rpcRequest = new BGRpcRequest { accessToken = "t", messageIdentifier = "m", requestBytes = new byte[] { 1, 2 } } };
-      Assert.Equal("0A0A" + "0A0174" + "12016D" + "1A020102", Hex(request));
-      var readRequest = Read<BGWirePayload>("0A0A0A017412016D1A020102");
+      var inner = Convert.FromHexString(Hex(new BGLoadingDataRequest { userID = "u" }));
+      var request = new BGWirePayload { rpcRequest = new BGRpcRequest { accessToken = "t", messageIdentifier = "m", requestBytes = inner } };
+      Assert.Equal("0A0B" + "0A0174" + "12016D" + "1A03" + "0A0175", Hex(request));
+      var readRequest = Read<BGWirePayload>("0A0B0A017412016D1A030A0175");
       Assert.Null(readRequest.rpcResponse);
       Assert.Equal(("t", "m"), (readRequest.rpcRequest.accessToken, readRequest.rpcRequest.messageIdentifier));
-      Assert.Equal(new byte[] { 1, 2 }, readRequest.rpcRequest.requestBytes);
+      Assert.Equal("u", Read<BGLoadingDataRequest>(Convert.ToHexString(readRequest.rpcRequest.requestBytes)).userID);
 
       var response = new BGWirePayload { rpcResponse = new BGRpcResponse { messageIdentifier = "m", responseBytes = new byte[] { 3 } } };
       Assert.Equal("1206" + "12016D" + "1A0103", Hex(response));
